@@ -8,10 +8,10 @@ namespace MT1Q2
   {
     static void Main(string[] args)
     {
-		MT1Q2 w = new MT1Q2();
-		XDocument fromString = XDocument.Parse(w.XMLstring); //parse an XML string into XDocument object
-		IEnumerable<XElement> noteNums = fromString.Element("note").Elements(); //returns an IEnumerable collection of the child nodes of "note"
-		foreach (XElement e in noteNums)
+		MT1Q2 note = new MT1Q2();
+		XDocument fromString = XDocument.Parse(note.XMLstring); //parse an XML string into XDocument object
+		IEnumerable<XElement> noteChildren = fromString.Element("note").Elements(); //returns an IEnumerable collection of the child nodes of "note"
+		foreach (XElement e in noteChildren)
 			Console.Write ("\n    {0}: \t{1}", e.Name, e.Value);
 		Console.Write ("\n\n");
     }
